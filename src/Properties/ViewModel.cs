@@ -336,10 +336,12 @@ namespace ValleyLauncher.Properties
 
             var MaxWidth = 0;
 
-            var factory = new Factory1();
-            foreach (var adapter in factory.Adapters)
+            using var factory = new Factory1();
+            var adapters = factory.Adapters;
+            foreach (var adapter in adapters)
             {
-                foreach (var output in adapter.Outputs)
+                var outputs = adapter.Outputs;
+                foreach (var output in outputs)
                 {
                     var displayModeList = output.GetDisplayModeList(SharpDX.DXGI.Format.R8G8B8A8_UNorm, DisplayModeEnumerationFlags.Interlaced | DisplayModeEnumerationFlags.Scaling);
 
@@ -368,13 +370,19 @@ namespace ValleyLauncher.Properties
                         });
                     }
 
-                    if (displayResolutionList.Count >= 0)
+                    if (displayResolutionList.Count > 0)
                         break;
                 }
 
-                if (displayResolutionList.Count >= 0)
+                foreach (var output in outputs)
+                    output.Dispose();
+
+                if (displayResolutionList.Count > 0)
                     break;
             }
+
+            foreach (var adapter in adapters)
+                adapter.Dispose();
 
             foreach (var dmDefault in ValleyResolutionList)
             {

@@ -217,9 +217,9 @@ namespace ValleyLauncher.Properties
                 this.SelectScreenMode = ConfigModel.Null;
                 this.SelectScreenMode = ScreenModeSelect;
 
-                var AnitiAliasModeSelect = SelectAntialiasMode;
+                var AntialiasModeSelect = SelectAntialiasMode;
                 this.SelectAntialiasMode = ConfigModel.Null;
-                this.SelectAntialiasMode = AnitiAliasModeSelect;
+                this.SelectAntialiasMode = AntialiasModeSelect;
 
                 var ShadowModeSelect = SelectShadowMode;
                 this.SelectShadowMode = ConfigModel.Null;

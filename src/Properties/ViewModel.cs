@@ -260,52 +260,52 @@ namespace ValleyLauncher.Properties
             }
             #region Steam Translate Hack
             var lang = SteamManager.GetCurrentGameLanguage();
-            int index = 1;
-            int index_Voice = 1;
+            int index = (int)LauncherConfig.LanguageMode.English;
+            int index_Voice = (int)LauncherConfig.LanguageMode.English;
             if (lang == "japanese")
             {
-                index = 0;
-                index_Voice = 0;
+                index = (int)LauncherConfig.LanguageMode.Japanese;
+                index_Voice = (int)LauncherConfig.LanguageMode.Japanese;
             }
             else if (lang == "german")
             {
-                index = 3;
-                index_Voice = 3;
+                index = (int)LauncherConfig.LanguageMode.German;
+                index_Voice = (int)LauncherConfig.LanguageMode.German;
             }
             else if (lang == "french")
             {
-                index = 2;
-                index_Voice = 2;
+                index = (int)LauncherConfig.LanguageMode.French;
+                index_Voice = (int)LauncherConfig.LanguageMode.French;
             }
             else if (lang == "spanish")
             {
-                index = 4;
-                index_Voice = 4;
+                index = (int)LauncherConfig.LanguageMode.Spanish;
+                index_Voice = (int)LauncherConfig.LanguageMode.Spanish;
             }
             else if (lang == "latam")
             {
-                index = 4;
-                index_Voice = 4;
+                index = (int)LauncherConfig.LanguageMode.Spanish;
+                index_Voice = (int)LauncherConfig.LanguageMode.Spanish;
             }
             else if (lang == "tchinese")
             {
-                index = 5;
-                index_Voice = 0;
+                index = (int)LauncherConfig.LanguageMode.TraditionalChinese;
+                index_Voice = (int)LauncherConfig.LanguageMode.Japanese;
             }
             else if (lang == "schinese")
             {
-                index = 6;
-                index_Voice = 0;
+                index = (int)LauncherConfig.LanguageMode.SimplifiedChinese;
+                index_Voice = (int)LauncherConfig.LanguageMode.Japanese;
             }
             else if (lang == "koreana")
             {
-                index = 7;
-                index_Voice = 0;
+                index = (int)LauncherConfig.LanguageMode.Korean;
+                index_Voice = (int)LauncherConfig.LanguageMode.Japanese;
             }
             else//default is english
             {
-                index = 1;
-                index_Voice = 1;
+                index = (int)LauncherConfig.LanguageMode.English;
+                index_Voice = (int)LauncherConfig.LanguageMode.English;
             }
             #endregion
             if (!this.CreateResolutionList(MaxResolutionNum, (float)TargetWidth / (float)TargetHeight, TargetWidth, TargetHeight))

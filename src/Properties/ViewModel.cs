@@ -308,7 +308,7 @@ namespace ValleyLauncher.Properties
                 index_Voice = (int)LauncherConfig.LanguageMode.English;
             }
             #endregion
-            if (!this.CreateResolutionList(MaxResolutionNum, (float)TargetWidth / (float)TargetHeight, TargetWidth, TargetHeight))
+            if (!this.CreateResolutionList(MaxResolutionNum, (float)TargetWidth / TargetHeight, TargetWidth, TargetHeight))
             {
                 this.Exit();
                 return;
@@ -360,7 +360,7 @@ namespace ValleyLauncher.Properties
                         if (displayResolutionList.Find(n => n.Width == displayMode.Width && n.Height == displayMode.Height) != null)
                             continue;
 
-                        var curRatio = Math.Abs((float)displayMode.Width / (float)displayMode.Height - targetAspect);
+                        var curRatio = Math.Abs((float)displayMode.Width / displayMode.Height - targetAspect);
 
                         displayResolutionList.Add(new DispMode
                         {
@@ -393,7 +393,7 @@ namespace ValleyLauncher.Properties
                 if (displayResolutionList.Find(n => n.Width == dmDefault.Width && n.Height == dmDefault.Height) != null)
                     continue;
 
-                var curRatio = Math.Abs((float)dmDefault.Width / (float)dmDefault.Height - targetAspect);
+                var curRatio = Math.Abs((float)dmDefault.Width / dmDefault.Height - targetAspect);
 
                 displayResolutionList.Add(new DispMode
                 {
